@@ -1,0 +1,6 @@
+CREATE TABLE TV_DISPLAY_DEVICE (
+	TDN_SLNO integer PRIMARY KEY,
+	TDC_TYPE varchar(3),
+	MH_CODE varchar(10),
+	TDC_SHORTCODE varchar(20)
+);
