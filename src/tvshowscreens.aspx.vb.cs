@@ -101,7 +101,9 @@ public class DisplaySystem_Default : System.Web.UI.Page, IRequiresSessionState
 				mainstr = mainstr + "<td>";
 				var loopTo = _dt.Rows.Count - 1;
 				for (i = 0; i <= loopTo; i++) {
-					mainstr = System.Convert.ToString(mainstr + "<div class='LGBorder LGShadow AddDiv MR30 STWidth' style='cursor:pointer' data-slno='" + Interaction.IIf(!(Convert.IsDBNull(_dt.Rows[i]["TDN_SLNO"])), _dt.Rows[i]["TDN_SLNO"], "") + "' data-type='" + Interaction.IIf(!(Convert.IsDBNull(_dt.Rows[i]["TDC_TYPE"])), _dt.Rows[i]["TDC_TYPE"], "") + "' > ");
+					mainstr = System.Convert.ToString(mainstr + "<div class='LGBorder LGShadow AddDiv MR30 STWidth' style='cursor:pointer' data-slno='" + Interaction.IIf(!(Convert.IsDBNull(_dt.Rows[i]["TDN_SLNO"])), _dt.Rows[i]["TDN_SLNO"], "") + "' data-type='" + HttpUtility.HtmlEncode(Interaction.IIf(!(Convert.IsDBNull(_dt.Rows[i]["TDC_TYPE"])), _dt.Rows[i]["TDC_TYPE"], "")) + "' > ");
+					displayType = "";
+					displayImg = "img/Display.png";
 					if (!(Convert.IsDBNull(_dt.Rows[i]["TDC_TYPE"]))) {
 							switch (_dt.Rows[i]["TDC_TYPE"].ToString().ToUpper().Trim()) {
 								case "DRC":
@@ -130,12 +132,12 @@ public class DisplaySystem_Default : System.Web.UI.Page, IRequiresSessionState
 									break;
 							}
 								mainstr += "<div class='DispType' title='" + displayType + "'>";
-							mainstr += _dt.Rows[i]["TDC_TYPE"].ToString();
+							mainstr += HttpUtility.HtmlEncode(_dt.Rows[i]["TDC_TYPE"].ToString());
 							mainstr += "</div>";
 					}
 					if (!(Convert.IsDBNull(_dt.Rows[i]["MH_CODE"]))) {
 						mainstr += "<div class='DispMH'>";
-						mainstr += _dt.Rows[i]["MH_CODE"].ToString();
+						mainstr += HttpUtility.HtmlEncode(_dt.Rows[i]["MH_CODE"].ToString());
 						mainstr += "</div>";
 					}
 					if (!(Convert.IsDBNull(_dt.Rows[i]["TDC_SHORTCODE"]))) {
@@ -143,7 +145,7 @@ public class DisplaySystem_Default : System.Web.UI.Page, IRequiresSessionState
 						mainstr += "<img src='" + displayImg + "' style='border=0; width:110px;'/>";
 						mainstr += "</div>";
 						mainstr += "<div class='divTVCallText' style='height:30%'>";
-						mainstr += _dt.Rows[i]["TDC_SHORTCODE"].ToString();
+						mainstr += HttpUtility.HtmlEncode(_dt.Rows[i]["TDC_SHORTCODE"].ToString());
 						mainstr += "</div>";
 					}
 					mainstr += "</div>";

@@ -34,7 +34,7 @@ for i in $(seq 120); do
 done
 sql "DELETE FROM tv_display_device WHERE TDN_SLNO BETWEEN 90001 AND 90004;
 	INSERT INTO tv_display_device VALUES (90003, 'DRC', 'T1', 'DR01'), (90001, 'PBR', 'T1', 'PB01'),
-	(90002, 'RDR', 'T1', 'RD01'), (90004, 'OPR', 'T2', 'OP01')"
+	(90002, 'RDR', 'T1', 'RD01'), (90004, 'OPR', 'T2', 'A&E <Main>')"
 
 tiles_of_t1() {
 	[ "$(slnos)" = "90001 90002 90003" ] && has "<div class='DispMH'>T1</div>" \
@@ -55,6 +55,9 @@ get --data-urlencode "verificationcode=not-a-code"
 check "a code that does not decrypt gives No Data Found" no_data_found
 get --data-urlencode "verificationcode=$(code U001T3)"
 check "a hospital without devices gives No Data Found" no_data_found
+
+get --data-urlencode "verificationcode=$(code U001T2)"
+check "a short code with markup characters is shown as text" 'has "data-slno='"'90004'"'" && has "A&amp;E &lt;Main&gt;</div>"'
 
 get
 check "no code and no session: the session has expired" 'has "session has expired" && ! has frmHome'
