@@ -75,8 +75,7 @@ public class DisplaySystem_Default : System.Web.UI.Page, IRequiresSessionState
             try {
 				fillGrid();
             } catch (Exception ex) {
-				var _with1 = new GenFunction();
-				_with1.AddToLogFile("Method : " + MethodBase.GetCurrentMethod().Name + " , Exception: " + ex.Message + " Exception Path : " + System.Web.HttpContext.Current.Request.RawUrl, ex);
+				_genFun.AddToLogFile("Method : " + MethodBase.GetCurrentMethod().Name + " , Exception: " + ex.Message + " Exception Path : " + System.Web.HttpContext.Current.Request.RawUrl, ex);
             }
 		}
     }
@@ -87,7 +86,6 @@ public class DisplaySystem_Default : System.Web.UI.Page, IRequiresSessionState
 		string mainstr = "";
 		string displayType = "";
 		int i = 0;
-			displayType = "";
 		string displayImg = "img/Display.png";
 		try {
 			mainstr = "";
@@ -101,7 +99,7 @@ public class DisplaySystem_Default : System.Web.UI.Page, IRequiresSessionState
 				mainstr = mainstr + "<td>";
 				var loopTo = _dt.Rows.Count - 1;
 				for (i = 0; i <= loopTo; i++) {
-					mainstr = System.Convert.ToString(mainstr + "<div class='LGBorder LGShadow AddDiv MR30 STWidth' style='cursor:pointer' data-slno='" + Interaction.IIf(!(Convert.IsDBNull(_dt.Rows[i]["TDN_SLNO"])), _dt.Rows[i]["TDN_SLNO"], "") + "' data-type='" + HttpUtility.HtmlEncode(Interaction.IIf(!(Convert.IsDBNull(_dt.Rows[i]["TDC_TYPE"])), _dt.Rows[i]["TDC_TYPE"], "")) + "' > ");
+					mainstr = mainstr + "<div class='LGBorder LGShadow AddDiv MR30 STWidth' style='cursor:pointer' data-slno='" + Interaction.IIf(!(Convert.IsDBNull(_dt.Rows[i]["TDN_SLNO"])), _dt.Rows[i]["TDN_SLNO"], "") + "' data-type='" + HttpUtility.HtmlEncode(Interaction.IIf(!(Convert.IsDBNull(_dt.Rows[i]["TDC_TYPE"])), _dt.Rows[i]["TDC_TYPE"], "")) + "' > ";
 					displayType = "";
 					displayImg = "img/Display.png";
 					if (!(Convert.IsDBNull(_dt.Rows[i]["TDC_TYPE"]))) {
@@ -153,17 +151,15 @@ public class DisplaySystem_Default : System.Web.UI.Page, IRequiresSessionState
 				mainstr += "</td>";
 				mainstr += "</tr>";
 				mainstr += "</tbody></table>";
-				divHomeOuter.InnerHtml = mainstr.ToString();
+				divHomeOuter.InnerHtml = mainstr;
 			} else {
 				this.divNoContentManage.Visible = true;
 				this.divHomeOuter.Visible = false;
 			}
 
         } catch (Exception ex) {
-            string exMsg = ex.Message;
-            _genFun.RunScript(this, "ShowError('Error','" + HttpUtility.JavaScriptStringEncode(exMsg) + "');",false);
-			var _with2 = _genFun;
-			_with2.AddToLogFile("Method : " + MethodBase.GetCurrentMethod().Name + " , Exception: " + ex.Message + " Exception Path : " + System.Web.HttpContext.Current.Request.RawUrl, ex);
+            _genFun.RunScript(this, "ShowError('Error','" + HttpUtility.JavaScriptStringEncode(ex.Message) + "');",false);
+			_genFun.AddToLogFile("Method : " + MethodBase.GetCurrentMethod().Name + " , Exception: " + ex.Message + " Exception Path : " + System.Web.HttpContext.Current.Request.RawUrl, ex);
         }
 	}
 }
