@@ -25,9 +25,9 @@ public class GenFunction
 		}
 	}
 
-	public void RunScript(Page page, string script, bool flag)
+	public void RunScript(Page page, string script, bool isStartupScript)
 	{
-		if (flag) {
+		if (isStartupScript) {
 			ScriptManager.RegisterStartupScript(page, page.GetType(), script, script, true);
 		} else {
 			ScriptManager.RegisterClientScriptBlock(page, page.GetType(), script, script, true);
