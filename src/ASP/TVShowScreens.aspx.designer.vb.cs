@@ -24,10 +24,10 @@ namespace ASP
         }
         
         /// <summary>
-        /// 确定是否启用了整个页面范围的控件自动事件。
+        /// Determines whether automatic control events are enabled for the whole page.
         /// </summary>
         /// <returns>
-        /// 返回 false 以阻止控件事件在整个页面范围自动启用。
+        /// Returns false to keep control events from being enabled automatically for the whole page.
         /// </returns>
         protected override bool SupportAutoEvents {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
